@@ -7,7 +7,11 @@ public partial class SiteMaster : System.Web.UI.MasterPage
 {
     protected void Page_Load(object sender, EventArgs e)
     {
-
+        HttpCookie nameCookie = Request.Cookies["nameCookie"];
+        if (nameCookie != null)
+        {
+            GreetingLabel.Text = "Welcome, " + nameCookie.Value;
+        }
     }
 
     public Label getGreetingLabel()
