@@ -40,9 +40,9 @@ public partial class Contact : System.Web.UI.Page
             message.Body = emailbody;
 
             //Creates a new instance of SmtpClient
-            //Uses port 587
+            //Host and port come from web.config's mailSettings
             System.Net.Mail.SmtpClient client = new
-            System.Net.Mail.SmtpClient("smtp.gmail.com", 587);
+            System.Net.Mail.SmtpClient();
 
             client.EnableSsl = true;
 
