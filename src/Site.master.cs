@@ -10,7 +10,7 @@ public partial class SiteMaster : System.Web.UI.MasterPage
         HttpCookie nameCookie = Request.Cookies["nameCookie"];
         if (nameCookie != null)
         {
-            GreetingLabel.Text = "Welcome, " + nameCookie.Value;
+            GreetingLabel.Text = "Welcome, " + HttpUtility.HtmlEncode(nameCookie.Value);
         }
     }
 

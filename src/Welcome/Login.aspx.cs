@@ -42,6 +42,8 @@ public partial class Login : System.Web.UI.Page
     
     protected void LoginButton_Click(object sender, EventArgs e)
     {
+        if (!IsValid)
+            return;
         HttpCookie nameCookie = new HttpCookie("nameCookie");
         nameCookie.Value = NameTextBox.Text;
         this.Response.Cookies.Add(nameCookie);
